@@ -26,9 +26,10 @@ public static class Host
         behaviour.transform.right = new Vector3(0f, 0f, -1f);
         const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
         type.GetMethod("Start", flags).Invoke(behaviour, null);
+        var update = type.GetMethod("Update", flags);
         for (int frame = 1; frame <= frames; frame++)
         {
-            type.GetMethod("Update", flags).Invoke(behaviour, null);
+            update.Invoke(behaviour, null);
             onFrame(frame, behaviour.transform.position);
         }
     }
